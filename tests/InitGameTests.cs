@@ -9,6 +9,7 @@ public class InitGameTests {
 
 	[Fact]
 	public void NameSpcaHolds32DistinctPrefixedIdentifiers () {
+		Assert.Equal(32, InitGame.nameSpca.Length);
 		Assert.Equal(32, InitGame.nameSpca.Distinct().Count());
 		Assert.All(InitGame.nameSpca, name => Assert.StartsWith("com.sabugamessim.", name));
 	}
